@@ -1,9 +1,9 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Text;
 using System.Windows.Forms;
 using System.Reflection;
-using Microsoft.Reporting.WinForms;
 
 namespace SizeTranslator
 {
@@ -485,6 +485,130 @@ namespace SizeTranslator
 
             setMeldungNummer(5); // Ausgabe einer Meldung "Wollen sie das Programm wirklich beenden?"
             Meldungen();
+        }
+
+        // Methode zum Einlesen der Datenbank: 1 Mann, 2 Frau, 3 Kind, 5 Information
+        public void einlesenDatenbank()
+        {
+            Boolean infoText = getDatenbankNummer() == 5;
+
+            try
+            {
+                if (infoText)
+                {
+                    string stringDB = DatenbankName6; // Information auf Englisch fuer ENG, RUS, SPA, TUR
+                    if (getSpracheNummer() == 1)
+                    {
+                        stringDB = DatenbankName5; // Information auf Deutsch
+                    }
+
+                    _assembly = Assembly.GetExecutingAssembly();
+                    StreamReader einlesen = new StreamReader(_assembly.GetManifestResourceStream(stringDB), Encoding.UTF8);
+                    anzeigenDateiInhalt(einlesen.ReadToEnd());
+                    einlesen.Close();
+                }
+                else
+                {
+                    setSuchwortNr(1); // Datenbankpunkt "*1*" enthaelt die Objekte
+                    suchSchreibFunktion(1); // Objektwahl wird befuellt
+                }
+            }
+            catch (Exception)
+            {
+                setMeldungNummer(1); // Ausgabe einer Meldung "Öffnen der Datenbank nicht möglich!"
+                Meldungen();
+            }
+
+            if (infoText)
+            {
+                setDatenbankNummer(getDatenbankNummerPuffer()); // vorherige Datenbank wiederherstellen
+            }
+        }
+
+        // Methode zum Speichern der Uebersetzung: 1 neue Datei, 2 Datei erweitern, 3 bestehende Datei ergaenzen
+        public void speichernDatei()
+        {
+            string dateiName = getDateiNamePfad();
+            string eintrag = String.Format("{0,-12}{1,-10}{2,-12}{3,-20}{4,-14}{5,-20}{6,-14}{7}",
+                label_Datum.Text,
+                getMannFrauKindWahl(),
+                cBoxObjektwahl.Text,
+                cBoxBekannteMasseinheit.Text,
+                cBoxBekannteGroesse.Text,
+                cBoxGesuchteMasseinheit.Text,
+                textBox_gesuchteGroeße.Text,
+                textBox_Kommentar.Text) + Environment.NewLine;
+
+            if (getSpeichernWahl() != 3) // Datei im Dialog waehlen
+            {
+                if (getSpeichernWahl() == 1)
+                {
+                    saveFileDialog1.Title = neueDateiToolStripMenuItem.Text;
+                }
+                else
+                {
+                    saveFileDialog1.Title = dateiErweiternToolStripMenuItem.Text;
+                }
+                saveFileDialog1.OverwritePrompt = getSpeichernWahl() == 1; // nur eine neue Datei ersetzt eine bestehende
+
+                if (saveFileDialog1.ShowDialog() != DialogResult.OK)
+                {
+                    setSpeichernWahl(-1); // abgebrochen: Uebersetzung bleibt ungespeichert
+                    return;
+                }
+                dateiName = saveFileDialog1.FileName;
+            }
+
+            try
+            {
+                if (getSpeichernWahl() == 1)
+                {
+                    File.WriteAllText(dateiName, eintrag, Encoding.UTF8);
+                }
+                else
+                {
+                    File.AppendAllText(dateiName, eintrag, Encoding.UTF8);
+                }
+                setDateiNamePfad(dateiName);
+                setMeldungNummer(3); // Ausgabe einer Meldung "Speichern erfolgreich!"
+            }
+            catch (IOException)
+            {
+                setMeldungNummer(4); // Ausgabe einer Meldung "Speichern nicht möglich."
+            }
+            catch (UnauthorizedAccessException)
+            {
+                setMeldungNummer(4); // Ausgabe einer Meldung "Speichern nicht möglich."
+            }
+            Meldungen();
+        }
+
+        // Methode zum Oeffnen einer gespeicherten Datei
+        public void oeffnenDatei()
+        {
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    anzeigenDateiInhalt(File.ReadAllText(openFileDialog1.FileName, Encoding.UTF8));
+                }
+                catch (Exception)
+                {
+                    setMeldungNummer(1); // Ausgabe einer Meldung "Öffnen der Datenbank nicht möglich!"
+                    Meldungen();
+                }
+            }
+        }
+
+        // Text im Dateiinhalt-Fenster mit Schliessen-Button anzeigen
+        public void anzeigenDateiInhalt(string inhalt)
+        {
+            textBoxDateiInhalt.Text = inhalt;
+            textBoxDateiInhalt.Visible = true;
+            textBoxDateiInhalt.Enabled = true;
+            buttonDateiInhaltSchließen.Visible = true;
+            buttonDateiInhaltSchließen.Enabled = true;
+            buttonDateiInhaltSchließen.BringToFront(); // sonst verdeckt das Textfeld den Button
         }
 
         // Methode zur Deklaration der Variablen
