@@ -575,10 +575,12 @@ namespace SizeTranslator
             catch (IOException)
             {
                 setMeldungNummer(4); // Ausgabe einer Meldung "Speichern nicht möglich."
+                setSpeichernWahl(-1); // Uebersetzung bleibt ungespeichert
             }
             catch (UnauthorizedAccessException)
             {
                 setMeldungNummer(4); // Ausgabe einer Meldung "Speichern nicht möglich."
+                setSpeichernWahl(-1); // Uebersetzung bleibt ungespeichert
             }
             Meldungen();
         }

@@ -67,6 +67,7 @@ namespace SizeTranslator.Tests
             Uebersetzen(0, 0, 0, 1);
             form.setDateiNamePfad(Path.Combine(datei, "fehlt", "datei.txt"));
             Assert.Equal(new[] { "Speichern nicht möglich." }, Antworten(Schnellspeichern, "OK"));
+            Assert.Equal(-1, form.getSpeichernWahl());
 
             Assert.Single(Antworten(() => Menue("neueDateiToolStripMenuItem"), "Cancel"));
             Assert.False(File.Exists(datei));
