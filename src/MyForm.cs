@@ -572,12 +572,7 @@ namespace SizeTranslator
                 setDateiNamePfad(dateiName);
                 setMeldungNummer(3); // Ausgabe einer Meldung "Speichern erfolgreich!"
             }
-            catch (IOException)
-            {
-                setMeldungNummer(4); // Ausgabe einer Meldung "Speichern nicht möglich."
-                setSpeichernWahl(-1); // Uebersetzung bleibt ungespeichert
-            }
-            catch (UnauthorizedAccessException)
+            catch (Exception fehler) when (fehler is IOException || fehler is UnauthorizedAccessException)
             {
                 setMeldungNummer(4); // Ausgabe einer Meldung "Speichern nicht möglich."
                 setSpeichernWahl(-1); // Uebersetzung bleibt ungespeichert
