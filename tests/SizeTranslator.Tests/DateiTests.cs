@@ -8,12 +8,23 @@ namespace SizeTranslator.Tests
 {
     public class DateiTests : Oberflaeche
     {
-        private readonly string datei = Path.Combine(Path.GetTempPath(), "SizeTranslatorTest_" + Guid.NewGuid() + ".txt");
+        // Jeder Test hat einen eigenen, leeren Ordner: liegen Bilder im Ordner eines Dateidialogs, kann
+        // Mono beim Schliessen des Dialogs auf das Erzeugen der Vorschaubilder warten und haengen bleiben
+        private readonly string ordner = Path.Combine(Path.GetTempPath(), "SizeTranslatorTest_" + Guid.NewGuid());
+        private readonly string datei;
+
+        public DateiTests()
+        {
+            Directory.CreateDirectory(ordner);
+            datei = Path.Combine(ordner, "Groessen.txt");
+            Feld<SaveFileDialog>("saveFileDialog1").InitialDirectory = ordner;
+            Feld<OpenFileDialog>("openFileDialog1").InitialDirectory = ordner;
+        }
 
         public override void Dispose()
         {
             base.Dispose();
-            File.Delete(datei);
+            Directory.Delete(ordner, true);
         }
 
         private void Menue(string name)
