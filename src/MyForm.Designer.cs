@@ -570,7 +570,7 @@ namespace SizeTranslator
             this.buttonDateiInhaltSchließen.BackColor = System.Drawing.SystemColors.ControlLight;
             this.buttonDateiInhaltSchließen.Enabled = false;
             this.buttonDateiInhaltSchließen.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonDateiInhaltSchließen.ForeColor = System.Drawing.SystemColors.ControlLight;
+            this.buttonDateiInhaltSchließen.ForeColor = System.Drawing.SystemColors.ControlText;
             this.buttonDateiInhaltSchließen.Location = new System.Drawing.Point(231, 361);
             this.buttonDateiInhaltSchließen.Name = "buttonDateiInhaltSchließen";
             this.buttonDateiInhaltSchließen.Size = new System.Drawing.Size(115, 21);

@@ -97,6 +97,7 @@ namespace SizeTranslator.Tests
             Assert.Equal("Mann Schuhe EU 42 US 9", text.Text);
             Assert.True(text.Visible && schliessen.Visible);
             Assert.True(form.Controls.GetChildIndex(schliessen) < form.Controls.GetChildIndex(text));
+            Assert.NotEqual(schliessen.BackColor, schliessen.ForeColor); // die Aufschrift ist lesbar
             schliessen.PerformClick();
             Assert.False(text.Visible || schliessen.Visible);
         }
