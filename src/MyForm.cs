@@ -611,8 +611,7 @@ namespace SizeTranslator
         // Methode zur Deklaration der Variablen
         public int getSpracheNummer()
         {
-            int spWert = this.SpracheNummer;
-            return spWert;
+            return this.SpracheNummer;
         }
         public void setSpracheNummer(int spWert)
         {
@@ -621,8 +620,7 @@ namespace SizeTranslator
 
         public int getDatenbankNummer()
         {
-            int dbWert = this.datenbankNummer;
-            return dbWert;
+            return this.datenbankNummer;
         }
         public void setDatenbankNummer(int dbWert)
         {
@@ -631,8 +629,7 @@ namespace SizeTranslator
 
         public int getDatenbankNummerPuffer()
         {
-            int dbWertPuffer = this.datenbankNummerPuffer;
-            return dbWertPuffer;
+            return this.datenbankNummerPuffer;
         }
         public void setDatenbankNummerPuffer(int dbWertPuffer)
         {
@@ -641,8 +638,7 @@ namespace SizeTranslator
 
         public int getSpeichernWahl()
         {
-            int speichernWert = this.speichernZahl;
-            return speichernWert;
+            return this.speichernZahl;
         }
         public void setSpeichernWahl(int speichernWert)
         {
@@ -651,8 +647,7 @@ namespace SizeTranslator
 
         public int getMeldungNummer()
         {
-            int meldungWert = this.MeldungNummer;
-            return meldungWert;
+            return this.MeldungNummer;
         }
         public void setMeldungNummer(int meldungWert)
         {
@@ -662,52 +657,47 @@ namespace SizeTranslator
 
         public int getSuchwortNr()
         {
-            int suchWortNrtemp = this.SuchwortNr;
-            return suchWortNrtemp;
+            return this.SuchwortNr;
         }
-        public void setSuchwortNr(int suchWortNrtemp)
+        public void setSuchwortNr(int suchwortNrWert)
         {
-            this.SuchwortNr = suchWortNrtemp;
+            this.SuchwortNr = suchwortNrWert;
         }
 
         public string getDateiNamePfad()
         {
-            string DateiNamePfadtemp = this.DateiNamePfad;
-            return DateiNamePfadtemp;
+            return this.DateiNamePfad;
         }
-        public void setDateiNamePfad(string DateiNamePfadtemp)
+        public void setDateiNamePfad(string dateiNamePfadWert)
         {
-            this.DateiNamePfad = DateiNamePfadtemp;
+            this.DateiNamePfad = dateiNamePfadWert;
         }
 
         public string getMannFrauKindWahl()
         {
-            string MannFrauKindWahltemp = this.MannFrauKindWahl;
-            return MannFrauKindWahltemp;
+            return this.MannFrauKindWahl;
         }
-        public void setMannFrauKindWahl(string MannFrauKindWahltemp)
+        public void setMannFrauKindWahl(string mannFrauKindWahlWert)
         {
-            this.MannFrauKindWahl = MannFrauKindWahltemp;
+            this.MannFrauKindWahl = mannFrauKindWahlWert;
         }
 
         public string getDatumFormat()
         {
-            string DatumFormattemp = this.DatumFormat;
-            return DatumFormattemp;
+            return this.DatumFormat;
         }
-        public void setDatumFormat(string DatumFormattemp)
+        public void setDatumFormat(string datumFormatWert)
         {
-            this.DatumFormat = DatumFormattemp;
+            this.DatumFormat = datumFormatWert;
         }
 
         public Boolean getBeendenBestätigen()
         {
-            Boolean beendenBestätigentemp = this.beendenBestätigen;
-            return beendenBestätigentemp;
+            return this.beendenBestätigen;
         }
-        public void setBeendenBestätigen(Boolean beendenBestätigentemp)
+        public void setBeendenBestätigen(Boolean beendenBestätigenWert)
         {
-            this.beendenBestätigen = beendenBestätigentemp;
+            this.beendenBestätigen = beendenBestätigenWert;
         }
 
 
