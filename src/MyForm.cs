@@ -261,8 +261,7 @@ namespace SizeTranslator
             // Meldung wenn Datenbank nicht geoeffnet werden kann
             if (getMeldungNummer() == 1)
             {
-                int icaseSprache = getSpracheNummer();
-                switch (icaseSprache)
+                switch (getSpracheNummer())
                 {
                     case 1:
                         MessageBox.Show("Öffnen der Datenbank nicht möglich!", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -285,8 +284,7 @@ namespace SizeTranslator
             // Meldung wenn Uebersetzung noch nicht gespeichert wurde
             if (getMeldungNummer() == 2)
             {
-                int icaseSprache = getSpracheNummer();
-                switch (icaseSprache)
+                switch (getSpracheNummer())
                 {
                     case 1:
                         MessageBox.Show("\nIhre Übersetzung wurde noch nicht gespeichert!", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -309,8 +307,7 @@ namespace SizeTranslator
             // Meldung wenn Datei erfolgreich gespeichert wurde
             if (getMeldungNummer() == 3)
             {
-                int icaseSprache = getSpracheNummer();
-                switch (icaseSprache)
+                switch (getSpracheNummer())
                 {
                     case 1:
                         MessageBox.Show("Speichern erfolgreich!", " ", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -338,8 +335,7 @@ namespace SizeTranslator
             // Meldung wenn Datei nicht gespeichert werden kann
             if (getMeldungNummer() == 4)
             {
-                int icaseSprache = getSpracheNummer();
-                switch (icaseSprache)
+                switch (getSpracheNummer())
                 {
                     case 1:
                         MessageBox.Show("Speichern nicht möglich.", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -362,8 +358,7 @@ namespace SizeTranslator
             // Meldung wenn Programm beendet werden soll
             if (getMeldungNummer() == 5)
             {
-                int icaseSprache = getSpracheNummer();
-                switch (icaseSprache)
+                switch (getSpracheNummer())
                 {
                     case 1:
                         // Only an OK answer sets the flag; Cancel leaves it as it was, so the
@@ -413,8 +408,7 @@ namespace SizeTranslator
             // Meldung wenn Inhalt zurückgesetzt werden soll
             if (getMeldungNummer() == 6)
             {
-                int icaseSprache = getSpracheNummer();
-                switch (icaseSprache)
+                switch (getSpracheNummer())
                 {
                     case 1:
                         if (MessageBox.Show("Dennoch fortsetzen?",
@@ -1021,13 +1015,11 @@ namespace SizeTranslator
         /// </summary>
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Boolean temp = true;
-
             // programmEnde must run first, because it is what may set the flag that is checked
             // next.
             programmEnde();
 
-            if (getBeendenBestätigen() == temp)
+            if (getBeendenBestätigen())
             {
                 e.Cancel = false;
             }
@@ -1096,8 +1088,7 @@ namespace SizeTranslator
         // Radiobuttons anzeigen MANN/FRAU/KIND
         private void rButtonMann_CheckedChanged(object sender, EventArgs e)
         {
-            Boolean temp = true;
-            if (rButtonMann.Checked == temp)
+            if (rButtonMann.Checked)
             {
                 button_Deutsch.Enabled = false;
                 button_Englisch.Enabled = false;
@@ -1126,8 +1117,7 @@ namespace SizeTranslator
 
         private void rButtonFrau_CheckedChanged(object sender, EventArgs e)
         {
-            Boolean temp = true;
-            if (rButtonFrau.Checked == temp)
+            if (rButtonFrau.Checked)
             {
                 button_Deutsch.Enabled = false;
                 button_Englisch.Enabled = false;
@@ -1152,8 +1142,7 @@ namespace SizeTranslator
 
         private void rButtonKind_CheckedChanged(object sender, EventArgs e)
         {
-            Boolean temp = true;
-            if (rButtonKind.Checked == temp)
+            if (rButtonKind.Checked)
             {
                 button_Deutsch.Enabled = false;
                 button_Englisch.Enabled = false;
