@@ -43,11 +43,7 @@ namespace SizeTranslator
         /// </summary>
         public void DatumHeute()
         {
-            DateTime currentDate;
-
-            currentDate = new DateTime();
-            currentDate = DateTime.Now;
-            label_Datum.Text = currentDate.Date.ToString(getDatumFormat());
+            label_Datum.Text = DateTime.Now.Date.ToString(getDatumFormat());
         }
 
         /// <summary>
@@ -57,21 +53,14 @@ namespace SizeTranslator
         /// </summary>
         public void suchSchreibFunktion(int cBoxNummer) // Methode zum Suchen und Schreiben des entsprechenden Textes in die Combobox
         {
-            string[] Zeilen;
             StreamReader einlesen;
-            string stringDB = null;
-            einlesen = null;
+            string stringDB = "";
             string readLine = null;
             string readLineZeile = null;
-            Zeilen = null;
 
             _assembly = Assembly.GetExecutingAssembly();
 
-            stringDB = "";
-            int iFehler;
-
-            int getDNummer = getDatenbankNummer();
-            switch (getDNummer)
+            switch (getDatenbankNummer())
             {
                 case 1: // Datennbank/Baukasten Eintrag 1 Männliche Inhalte
                     stringDB = DatenbankName1;
@@ -88,9 +77,6 @@ namespace SizeTranslator
             // other than 1, 2 or 3 stringDB stays empty, and if no manifest resource matches,
             // GetManifestResourceStream returns null and the StreamReader constructor throws.
             einlesen = new StreamReader(_assembly.GetManifestResourceStream(stringDB), false);
-
-            readLine = "";
-            readLineZeile = "";
 
             // Scans the whole resource; a block starts at a line of the form "*<number>*" and runs
             // until a line reading exactly "Ende", and every line in between is added to one combo
@@ -111,10 +97,7 @@ namespace SizeTranslator
                         {
                             // cBoxNummer counts from 1, so 1 selects the object box and 5 the
                             // wanted-size box; any other value reads the block but adds nothing.
-                            iFehler = cBoxNummer;
-                            iFehler = iFehler - 1;
-
-                            switch (iFehler)
+                            switch (cBoxNummer - 1)
                             {
                                 case 0: // Objektwahl wird befuellt
                                     cBoxObjektwahl.Items.Add(readLineZeile);
@@ -154,18 +137,13 @@ namespace SizeTranslator
         /// </summary>
         public void AntwortFunktion()
         {
-            int x = -1;
-
-            x = cBoxBekannteGroesse.SelectedIndex;
-            cBoxGesuchteGroesse.SelectedIndex = x;
+            cBoxGesuchteGroesse.SelectedIndex = cBoxBekannteGroesse.SelectedIndex;
             textBox_gesuchteGroeße.Text = cBoxGesuchteGroesse.Text;
         }
 
         public void UebersetzungNeu()
         {
-            string inhalt = null;
-
-            inhalt = textBox_gesuchteGroeße.Text;
+            string inhalt = textBox_gesuchteGroeße.Text;
             // A shown result with the save state still at -1 counts as unsaved; the reset then
             // happens only if the user confirms message 6, which calls resetTranslation itself.
             if (!string.IsNullOrEmpty(inhalt) && getSpeichernWahl() == -1)
@@ -210,9 +188,7 @@ namespace SizeTranslator
             cBoxBekannteGroesse.Enabled = false;
             textBox_Kommentar.Enabled = false;
 
-            Color TextBoxHintergrund = Color.WhiteSmoke;
-
-            textBox_gesuchteGroeße.BackColor = TextBoxHintergrund;
+            textBox_gesuchteGroeße.BackColor = Color.WhiteSmoke;
 
             // set all radio buttons to false
             rButtonMann.Checked = false;
@@ -467,9 +443,7 @@ namespace SizeTranslator
         /// </summary>
         public void programmEnde()
         {
-            string inhalt = null;
-
-            inhalt = textBox_gesuchteGroeße.Text;
+            string inhalt = textBox_gesuchteGroeße.Text;
 
             if (!string.IsNullOrEmpty(inhalt) && getSpeichernWahl() == -1)
             {
@@ -1240,9 +1214,7 @@ namespace SizeTranslator
                 &&
                 cBoxBekannteGroesse.SelectedIndex != -1)
             {
-                Color TextBoxHintergrund = Color.White;
-
-                textBox_gesuchteGroeße.BackColor = TextBoxHintergrund;
+                textBox_gesuchteGroeße.BackColor = Color.White;
 
 
                 //öffne das Textfeld zum Ausgeben der gesuchten Einheit
