@@ -1015,7 +1015,7 @@ namespace SizeTranslator
 
         private void dateiÖffnenToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
-            textBoxDateiInhalt.Font = new Font("Lucida Console", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            textBoxDateiInhalt.Font = new Font("Lucida Console", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 
             oeffnenDatei();
         }
@@ -1048,7 +1048,7 @@ namespace SizeTranslator
 
         private void informationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            textBoxDateiInhalt.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            textBoxDateiInhalt.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 
             // The current database number is stored so that it can be restored after the
             // information text, which is read as database 5.
